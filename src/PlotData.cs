@@ -310,9 +310,10 @@ namespace PlotCSVData {
                     startIndex = 0;
                 }
                 else{
-                    // startIndex is read from the index entry of the segment before the one now
-                    // shown.
-                    startIndex = Convert.ToInt32(index[Convert.ToInt32(IndexNumber.Text) - 2]);
+                    // startIndex is the sum of the lengths of the segments before the one now shown.
+                    for (int k = 0; k <= Convert.ToInt32(IndexNumber.Text) - 2; k++) {
+                        startIndex += Convert.ToInt32(index[k]);
+                    }
                 }
                 for (int i = 0; i < Convert.ToInt32(index[Convert.ToInt32(IndexNumber.Text) - 1]); i++){
                     chartPlotTorque.Series[0].Points.AddXY(time[startIndex + i], axis1Torque[startIndex + i]);
@@ -333,9 +334,11 @@ namespace PlotCSVData {
                     chartPlotTorque.Series[j].Points.Clear();
                 }
                 IndexNumber.Text = (Convert.ToInt32(IndexNumber.Text) + 1).ToString();
-                // After the increment IndexNumber is at least 2, so index[IndexNumber - 2] is
-                // always a valid entry.
-                int startIndex = Convert.ToInt32(index[Convert.ToInt32(IndexNumber.Text) - 2]);
+                // startIndex is the sum of the lengths of the segments before the one now shown.
+                int startIndex = 0;
+                for (int k = 0; k <= Convert.ToInt32(IndexNumber.Text) - 2; k++) {
+                    startIndex += Convert.ToInt32(index[k]);
+                }
                 for (int i = 0; i < Convert.ToInt32(index[Convert.ToInt32(IndexNumber.Text) - 1]); i++) {
                     chartPlotTorque.Series[0].Points.AddXY(time[startIndex + i], axis1Torque[startIndex + i]);
                     chartPlotTorque.Series[1].Points.AddXY(time[startIndex + i], axis2Torque[startIndex + i]);

@@ -118,5 +118,29 @@ namespace PlotCSVData {
                 Assert.Equal("0.0", Find<Label>(form, "AXIS1_TORQUE_RMS_VAL").Text);
             }
         }
+
+        [Fact]
+        public void NextAndPreviousPlotTheShownSegment() {
+            using (PlotData form = Open(Segments, Rms)) {
+                Button next = Find<Button>(form, "Next"), previous = Find<Button>(form, "Previous");
+                Label number = Find<Label>(form, "IndexNumber");
+                next.Visible = true;
+                previous.Visible = true;
+                next.PerformClick();
+                next.PerformClick();
+                Assert.Equal("3", number.Text);
+                AssertRows(Torque(form), 6, 5, 4);
+                next.PerformClick();
+                Assert.Equal("3", number.Text);
+                AssertRows(Torque(form), 6, 5, 4);
+                previous.PerformClick();
+                Assert.Equal("2", number.Text);
+                AssertRows(Torque(form), 6, 3, 2);
+                previous.PerformClick();
+                previous.PerformClick();
+                Assert.Equal("1", number.Text);
+                AssertRows(Torque(form), 6, 0, 3);
+            }
+        }
     }
 }
