@@ -87,37 +87,37 @@ namespace PlotCSVData {
             int count = 0;
             double checkTime = 0;          
             // Read file
-            StreamReader r = new StreamReader(csvFile);            
-            while ((line = r.ReadLine()) != null) {
-                // Each line must hold at least eight comma-separated numbers: time, six axis
-                // torques, program line. A shorter line throws IndexOutOfRangeException. A
-                // non-numeric field, such as a header, throws FormatException under the current
-                // culture.
-                tempString = line.Split(',');
-                time.Add(Convert.ToDouble(tempString[0]));
-                axis1Torque.Add(Convert.ToDouble(tempString[1]));
-                axis2Torque.Add(Convert.ToDouble(tempString[2]));
-                axis3Torque.Add(Convert.ToDouble(tempString[3]));
-                axis4Torque.Add(Convert.ToDouble(tempString[4]));
-                axis5Torque.Add(Convert.ToDouble(tempString[5]));
-                axis6Torque.Add(Convert.ToDouble(tempString[6]));
-                progLine.Add(Convert.ToDouble(tempString[7]));
-                count++;
-                // A row whose time is 0 after a nonzero time starts a new program segment. The
-                // finished segment's row count (count - 1, without this row) goes into index, and
-                // count restarts at 1 for the current row. For example, times 0,1,2,0,1 give index
-                // [3, 2].
-                if (Convert.ToDouble(tempString[0]) == 0 && checkTime != 0) {
-                    index.Add(count - 1);
-                    count = 1;
-                }
-                checkTime = Convert.ToDouble(tempString[0]);
-            }          
+            using (StreamReader r = new StreamReader(csvFile)) {
+                while ((line = r.ReadLine()) != null) {
+                    // Each line must hold at least eight comma-separated numbers: time, six axis
+                    // torques, program line. A shorter line throws IndexOutOfRangeException. A
+                    // non-numeric field, such as a header, throws FormatException under the current
+                    // culture.
+                    tempString = line.Split(',');
+                    time.Add(Convert.ToDouble(tempString[0]));
+                    axis1Torque.Add(Convert.ToDouble(tempString[1]));
+                    axis2Torque.Add(Convert.ToDouble(tempString[2]));
+                    axis3Torque.Add(Convert.ToDouble(tempString[3]));
+                    axis4Torque.Add(Convert.ToDouble(tempString[4]));
+                    axis5Torque.Add(Convert.ToDouble(tempString[5]));
+                    axis6Torque.Add(Convert.ToDouble(tempString[6]));
+                    progLine.Add(Convert.ToDouble(tempString[7]));
+                    count++;
+                    // A row whose time is 0 after a nonzero time starts a new program segment. The
+                    // finished segment's row count (count - 1, without this row) goes into index, and
+                    // count restarts at 1 for the current row. For example, times 0,1,2,0,1 give index
+                    // [3, 2].
+                    if (Convert.ToDouble(tempString[0]) == 0 && checkTime != 0) {
+                        index.Add(count - 1);
+                        count = 1;
+                    }
+                    checkTime = Convert.ToDouble(tempString[0]);
+                }          
+            }
             // This appends the last segment's length, so index always has at least one entry. An
             // empty torque file leaves index as [0] and maxIndex as 1.
             index.Add(count);
             maxIndex = index.Count;
-            r.Close();
 
             // Read torque RMS data
             string csvFile1 = @".\SimTorque\RMS_torque.csv";
@@ -127,18 +127,18 @@ namespace PlotCSVData {
             }
             string line1 = "";
             // Read file
-            StreamReader Rr = new StreamReader(csvFile1);
             double[] compareMAX = new double[6];
-            while ((line1 = Rr.ReadLine()) != null) {
-                string[] tempString1 = line1.Split(',');
-                axis1TorqueRMS.Add(Convert.ToDouble(tempString1[0]));
-                axis2TorqueRMS.Add(Convert.ToDouble(tempString1[1]));
-                axis3TorqueRMS.Add(Convert.ToDouble(tempString1[2]));
-                axis4TorqueRMS.Add(Convert.ToDouble(tempString1[3]));
-                axis5TorqueRMS.Add(Convert.ToDouble(tempString1[4]));
-                axis6TorqueRMS.Add(Convert.ToDouble(tempString1[5]));
+            using (StreamReader Rr = new StreamReader(csvFile1)) {
+                while ((line1 = Rr.ReadLine()) != null) {
+                    string[] tempString1 = line1.Split(',');
+                    axis1TorqueRMS.Add(Convert.ToDouble(tempString1[0]));
+                    axis2TorqueRMS.Add(Convert.ToDouble(tempString1[1]));
+                    axis3TorqueRMS.Add(Convert.ToDouble(tempString1[2]));
+                    axis4TorqueRMS.Add(Convert.ToDouble(tempString1[3]));
+                    axis5TorqueRMS.Add(Convert.ToDouble(tempString1[4]));
+                    axis6TorqueRMS.Add(Convert.ToDouble(tempString1[5]));
+                }
             }
-            Rr.Close();
             // Add time,torque data to chart
             for (int i = 0; i < Convert.ToInt32(index[0]); i++) {
                 chartPlotTorque.Series[0].Points.AddXY(time[i], axis1Torque[i]);
@@ -298,12 +298,14 @@ namespace PlotCSVData {
         /// </summary>
         private void Previous_Click(object sender, EventArgs e) {
             if (Convert.ToInt32(IndexNumber.Text) > 1) {
-                // Only series 0 to 5 are cleared and refilled. The program line (6) and limit line
-                // (7) keep the points added at load.
+                // Series 0 to 7 are cleared and refilled with the shown segment: the axes, the
+                // program line (6) and the limit line (7).
                 for (int j = 0; j < 6; j++) {
                     chartPlotSpeed.Series[j].Points.Clear();
                     chartPlotTorque.Series[j].Points.Clear();
                 }
+                chartPlotTorque.Series[6].Points.Clear();
+                chartPlotTorque.Series[7].Points.Clear();
                 IndexNumber.Text = (Convert.ToInt32(IndexNumber.Text) - 1).ToString();
                 int startIndex = 0;
                 if (IndexNumber.Text == "1") {
@@ -322,6 +324,8 @@ namespace PlotCSVData {
                     chartPlotTorque.Series[3].Points.AddXY(time[startIndex + i], axis4Torque[startIndex + i]);
                     chartPlotTorque.Series[4].Points.AddXY(time[startIndex + i], axis5Torque[startIndex + i]);
                     chartPlotTorque.Series[5].Points.AddXY(time[startIndex + i], axis6Torque[startIndex + i]);
+                    chartPlotTorque.Series[6].Points.AddXY(time[startIndex + i], progLine[startIndex + i]);
+                    chartPlotTorque.Series[7].Points.AddXY(time[startIndex + i], 300);
                 }
             }
         }
@@ -333,6 +337,8 @@ namespace PlotCSVData {
                     chartPlotSpeed.Series[j].Points.Clear();
                     chartPlotTorque.Series[j].Points.Clear();
                 }
+                chartPlotTorque.Series[6].Points.Clear();
+                chartPlotTorque.Series[7].Points.Clear();
                 IndexNumber.Text = (Convert.ToInt32(IndexNumber.Text) + 1).ToString();
                 // startIndex is the sum of the lengths of the segments before the one now shown.
                 int startIndex = 0;
@@ -346,6 +352,8 @@ namespace PlotCSVData {
                     chartPlotTorque.Series[3].Points.AddXY(time[startIndex + i], axis4Torque[startIndex + i]);
                     chartPlotTorque.Series[4].Points.AddXY(time[startIndex + i], axis5Torque[startIndex + i]);
                     chartPlotTorque.Series[5].Points.AddXY(time[startIndex + i], axis6Torque[startIndex + i]);
+                    chartPlotTorque.Series[6].Points.AddXY(time[startIndex + i], progLine[startIndex + i]);
+                    chartPlotTorque.Series[7].Points.AddXY(time[startIndex + i], 300);
                 }
             }
         }
