@@ -268,7 +268,7 @@ namespace PlotCSVData {
         /// The speed chart and its checkboxes are created hidden. These handlers only toggle the
         /// matching speed series.
         /// </summary>
-        private void Axis1_Speed_CheckedChanged_1(object sender, EventArgs e) { chartPlotSpeed.Series[0].Enabled = Axis1_Speed.Checked; }
+        private void Axis1_Speed_CheckedChanged(object sender, EventArgs e) { chartPlotSpeed.Series[0].Enabled = Axis1_Speed.Checked; }
 
         private void Axis2_Speed_CheckedChanged(object sender, EventArgs e) { chartPlotSpeed.Series[1].Enabled = Axis2_Speed.Checked; }
 
@@ -486,7 +486,7 @@ namespace PlotCSVData {
             Axis1_Speed.Text = "Axis1_Speed";
             Axis1_Speed.UseVisualStyleBackColor = true;
             Axis1_Speed.Visible = false;
-            Axis1_Speed.CheckedChanged += new EventHandler(Axis1_Speed_CheckedChanged_1);
+            Axis1_Speed.CheckedChanged += new EventHandler(Axis1_Speed_CheckedChanged);
             // Axis6_Speed
             Axis6_Speed.AutoSize = true;
             Axis6_Speed.Location = new Point(963, 265);
