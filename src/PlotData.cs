@@ -430,9 +430,9 @@ namespace PlotCSVData {
             SuspendLayout();
             // chartPlotSpeed
             speedArea.AxisX.Title = "time(ms)";
-            speedArea.AxisX.TitleFont = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            speedArea.AxisX.TitleFont = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
             speedArea.AxisY.Title = "speed (rpm)";
-            speedArea.AxisY.TitleFont = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            speedArea.AxisY.TitleFont = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
             speedArea.Name = "ChartArea1";
             chartPlotSpeed.ChartAreas.Add(speedArea);
             speedLegend.Name = "Legend1";
@@ -472,7 +472,7 @@ namespace PlotCSVData {
             chartPlotSpeed.Size = new Size(852, 379);
             chartPlotSpeed.TabIndex = 0;
             chartPlotSpeed.Text = "chart1";
-            speedTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            speedTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
             speedTitle.Name = "Axis Speed";
             speedTitle.Text = "Axis Speed";
             chartPlotSpeed.Titles.Add(speedTitle);
@@ -540,16 +540,16 @@ namespace PlotCSVData {
             // chartPlotTorque
             torqueArea.AxisX.Minimum = 0D;
             torqueArea.AxisX.Title = "time(sec)";
-            torqueArea.AxisX.TitleFont = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            torqueArea.AxisX.TitleFont = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
             torqueArea.AxisY.Title = "torque(%)";
-            torqueArea.AxisY.TitleFont = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            torqueArea.AxisY.TitleFont = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
             torqueArea.AxisY2.Interval = 1D;
             torqueArea.AxisY2.MajorGrid.LineColor = Color.Silver;
             torqueArea.AxisY2.MajorGrid.LineDashStyle = ChartDashStyle.Dash;
             torqueArea.AxisY2.Title = "Prog Line";
             torqueArea.Name = "ChartArea1";
             chartPlotTorque.ChartAreas.Add(torqueArea);
-            torqueLegend.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            torqueLegend.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             torqueLegend.IsTextAutoFit = false;
             torqueLegend.Name = "Legend1";
             chartPlotTorque.Legends.Add(torqueLegend);
@@ -558,17 +558,17 @@ namespace PlotCSVData {
             torqueSeries1.ChartArea = "ChartArea1";
             torqueSeries1.ChartType = SeriesChartType.Spline;
             torqueSeries1.Color = Color.Blue;
-            torqueSeries1.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            torqueSeries1.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
             torqueSeries1.Legend = "Legend1";
             torqueSeries1.Name = "Axis1_Torque";
             torqueSeries2.ChartArea = "ChartArea1";
             torqueSeries2.ChartType = SeriesChartType.Spline;
-            torqueSeries2.Color = Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+            torqueSeries2.Color = Color.FromArgb(255, 128, 0);
             torqueSeries2.Legend = "Legend1";
             torqueSeries2.Name = "Axis2_Torque";
             torqueSeries3.ChartArea = "ChartArea1";
             torqueSeries3.ChartType = SeriesChartType.Spline;
-            torqueSeries3.Color = Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
+            torqueSeries3.Color = Color.FromArgb(0, 192, 0);
             torqueSeries3.Legend = "Legend1";
             torqueSeries3.Name = "Axis3_Torque";
             torqueSeries4.ChartArea = "ChartArea1";
@@ -578,12 +578,12 @@ namespace PlotCSVData {
             torqueSeries4.Name = "Axis4_Torque";
             torqueSeries5.ChartArea = "ChartArea1";
             torqueSeries5.ChartType = SeriesChartType.Spline;
-            torqueSeries5.Color = Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            torqueSeries5.Color = Color.FromArgb(128, 128, 255);
             torqueSeries5.Legend = "Legend1";
             torqueSeries5.Name = "Axis5_Torque";
             torqueSeries6.ChartArea = "ChartArea1";
             torqueSeries6.ChartType = SeriesChartType.Spline;
-            torqueSeries6.Color = Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
+            torqueSeries6.Color = Color.FromArgb(192, 192, 0);
             torqueSeries6.Legend = "Legend1";
             torqueSeries6.Name = "Axis6_Torque";
             progLineSeries.BorderWidth = 2;
@@ -610,13 +610,13 @@ namespace PlotCSVData {
             chartPlotTorque.Size = new Size(952, 552);
             chartPlotTorque.TabIndex = 13;
             chartPlotTorque.Text = "chart1";
-            torqueTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            torqueTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
             torqueTitle.Name = "Axis Torque";
             torqueTitle.Text = "Axis Torque";
             chartPlotTorque.Titles.Add(torqueTitle);
             // Axis5_Torque
             Axis5_Torque.AutoSize = true;
-            Axis5_Torque.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            Axis5_Torque.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             Axis5_Torque.Location = new Point(968, 225);
             Axis5_Torque.Name = "Axis5_Torque";
             Axis5_Torque.Size = new Size(95, 17);
@@ -626,7 +626,7 @@ namespace PlotCSVData {
             Axis5_Torque.CheckedChanged += new EventHandler(Axis5_Torque_CheckedChanged);
             // Axis4_Torque
             Axis4_Torque.AutoSize = true;
-            Axis4_Torque.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            Axis4_Torque.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             Axis4_Torque.Location = new Point(968, 185);
             Axis4_Torque.Name = "Axis4_Torque";
             Axis4_Torque.Size = new Size(95, 17);
@@ -636,7 +636,7 @@ namespace PlotCSVData {
             Axis4_Torque.CheckedChanged += new EventHandler(Axis4_Torque_CheckedChanged);
             // Axis3_Torque
             Axis3_Torque.AutoSize = true;
-            Axis3_Torque.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            Axis3_Torque.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             Axis3_Torque.Location = new Point(968, 149);
             Axis3_Torque.Name = "Axis3_Torque";
             Axis3_Torque.Size = new Size(95, 17);
@@ -646,7 +646,7 @@ namespace PlotCSVData {
             Axis3_Torque.CheckedChanged += new EventHandler(Axis3_Torque_CheckedChanged);
             // Axis2_Torque
             Axis2_Torque.AutoSize = true;
-            Axis2_Torque.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            Axis2_Torque.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             Axis2_Torque.Location = new Point(968, 107);
             Axis2_Torque.Name = "Axis2_Torque";
             Axis2_Torque.Size = new Size(95, 17);
@@ -656,7 +656,7 @@ namespace PlotCSVData {
             Axis2_Torque.CheckedChanged += new EventHandler(Axis2_Torque_CheckedChanged);
             // Axis6_Torque
             Axis6_Torque.AutoSize = true;
-            Axis6_Torque.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            Axis6_Torque.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             Axis6_Torque.Location = new Point(968, 265);
             Axis6_Torque.Name = "Axis6_Torque";
             Axis6_Torque.Size = new Size(95, 17);
@@ -666,7 +666,7 @@ namespace PlotCSVData {
             Axis6_Torque.CheckedChanged += new EventHandler(Axis6_Torque_CheckedChanged);
             // Axis1_Torque
             Axis1_Torque.AutoSize = true;
-            Axis1_Torque.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            Axis1_Torque.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             Axis1_Torque.Location = new Point(968, 62);
             Axis1_Torque.Name = "Axis1_Torque";
             Axis1_Torque.Size = new Size(95, 17);
@@ -718,7 +718,7 @@ namespace PlotCSVData {
             // AXIS1_TORQUE_RMS
             AXIS1_TORQUE_RMS.AutoSize = true;
             AXIS1_TORQUE_RMS.BackColor = Color.White;
-            AXIS1_TORQUE_RMS.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            AXIS1_TORQUE_RMS.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             AXIS1_TORQUE_RMS.ForeColor = Color.Black;
             AXIS1_TORQUE_RMS.Location = new Point(792, 220);
             AXIS1_TORQUE_RMS.Name = "AXIS1_TORQUE_RMS";
@@ -728,7 +728,7 @@ namespace PlotCSVData {
             // AXIS2_TORQUE_RMS
             AXIS2_TORQUE_RMS.AutoSize = true;
             AXIS2_TORQUE_RMS.BackColor = Color.White;
-            AXIS2_TORQUE_RMS.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            AXIS2_TORQUE_RMS.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             AXIS2_TORQUE_RMS.Location = new Point(792, 260);
             AXIS2_TORQUE_RMS.Name = "AXIS2_TORQUE_RMS";
             AXIS2_TORQUE_RMS.Size = new Size(105, 13);
@@ -737,7 +737,7 @@ namespace PlotCSVData {
             // AXIS3_TORQUE_RMS
             AXIS3_TORQUE_RMS.AutoSize = true;
             AXIS3_TORQUE_RMS.BackColor = Color.White;
-            AXIS3_TORQUE_RMS.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            AXIS3_TORQUE_RMS.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             AXIS3_TORQUE_RMS.Location = new Point(792, 300);
             AXIS3_TORQUE_RMS.Name = "AXIS3_TORQUE_RMS";
             AXIS3_TORQUE_RMS.Size = new Size(105, 13);
@@ -746,7 +746,7 @@ namespace PlotCSVData {
             // AXIS4_TORQUE_RMS
             AXIS4_TORQUE_RMS.AutoSize = true;
             AXIS4_TORQUE_RMS.BackColor = Color.White;
-            AXIS4_TORQUE_RMS.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            AXIS4_TORQUE_RMS.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             AXIS4_TORQUE_RMS.Location = new Point(792, 340);
             AXIS4_TORQUE_RMS.Name = "AXIS4_TORQUE_RMS";
             AXIS4_TORQUE_RMS.Size = new Size(105, 13);
@@ -755,7 +755,7 @@ namespace PlotCSVData {
             // AXIS5_TORQUE_RMS
             AXIS5_TORQUE_RMS.AutoSize = true;
             AXIS5_TORQUE_RMS.BackColor = Color.White;
-            AXIS5_TORQUE_RMS.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            AXIS5_TORQUE_RMS.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             AXIS5_TORQUE_RMS.Location = new Point(792, 380);
             AXIS5_TORQUE_RMS.Name = "AXIS5_TORQUE_RMS";
             AXIS5_TORQUE_RMS.Size = new Size(105, 13);
@@ -764,7 +764,7 @@ namespace PlotCSVData {
             // AXIS6_TORQUE_RMS
             AXIS6_TORQUE_RMS.AutoSize = true;
             AXIS6_TORQUE_RMS.BackColor = Color.White;
-            AXIS6_TORQUE_RMS.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            AXIS6_TORQUE_RMS.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             AXIS6_TORQUE_RMS.Location = new Point(792, 420);
             AXIS6_TORQUE_RMS.Name = "AXIS6_TORQUE_RMS";
             AXIS6_TORQUE_RMS.Size = new Size(105, 13);
@@ -773,7 +773,7 @@ namespace PlotCSVData {
             // AXIS1_TORQUE_RMS_VAL
             AXIS1_TORQUE_RMS_VAL.AutoSize = true;
             AXIS1_TORQUE_RMS_VAL.BackColor = Color.White;
-            AXIS1_TORQUE_RMS_VAL.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            AXIS1_TORQUE_RMS_VAL.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             AXIS1_TORQUE_RMS_VAL.Location = new Point(906, 220);
             AXIS1_TORQUE_RMS_VAL.Name = "AXIS1_TORQUE_RMS_VAL";
             AXIS1_TORQUE_RMS_VAL.Size = new Size(22, 13);
@@ -782,7 +782,7 @@ namespace PlotCSVData {
             // AXIS2_TORQUE_RMS_VAL
             AXIS2_TORQUE_RMS_VAL.AutoSize = true;
             AXIS2_TORQUE_RMS_VAL.BackColor = Color.White;
-            AXIS2_TORQUE_RMS_VAL.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            AXIS2_TORQUE_RMS_VAL.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             AXIS2_TORQUE_RMS_VAL.Location = new Point(906, 260);
             AXIS2_TORQUE_RMS_VAL.Name = "AXIS2_TORQUE_RMS_VAL";
             AXIS2_TORQUE_RMS_VAL.Size = new Size(22, 13);
@@ -791,7 +791,7 @@ namespace PlotCSVData {
             // AXIS3_TORQUE_RMS_VAL
             AXIS3_TORQUE_RMS_VAL.AutoSize = true;
             AXIS3_TORQUE_RMS_VAL.BackColor = Color.White;
-            AXIS3_TORQUE_RMS_VAL.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            AXIS3_TORQUE_RMS_VAL.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             AXIS3_TORQUE_RMS_VAL.Location = new Point(906, 300);
             AXIS3_TORQUE_RMS_VAL.Name = "AXIS3_TORQUE_RMS_VAL";
             AXIS3_TORQUE_RMS_VAL.Size = new Size(22, 13);
@@ -800,7 +800,7 @@ namespace PlotCSVData {
             // AXIS4_TORQUE_RMS_VAL
             AXIS4_TORQUE_RMS_VAL.AutoSize = true;
             AXIS4_TORQUE_RMS_VAL.BackColor = Color.White;
-            AXIS4_TORQUE_RMS_VAL.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            AXIS4_TORQUE_RMS_VAL.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             AXIS4_TORQUE_RMS_VAL.Location = new Point(906, 340);
             AXIS4_TORQUE_RMS_VAL.Name = "AXIS4_TORQUE_RMS_VAL";
             AXIS4_TORQUE_RMS_VAL.Size = new Size(22, 13);
@@ -809,7 +809,7 @@ namespace PlotCSVData {
             // AXIS5_TORQUE_RMS_VAL
             AXIS5_TORQUE_RMS_VAL.AutoSize = true;
             AXIS5_TORQUE_RMS_VAL.BackColor = Color.White;
-            AXIS5_TORQUE_RMS_VAL.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            AXIS5_TORQUE_RMS_VAL.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             AXIS5_TORQUE_RMS_VAL.Location = new Point(906, 380);
             AXIS5_TORQUE_RMS_VAL.Name = "AXIS5_TORQUE_RMS_VAL";
             AXIS5_TORQUE_RMS_VAL.Size = new Size(22, 13);
@@ -818,7 +818,7 @@ namespace PlotCSVData {
             // AXIS6_TORQUE_RMS_VAL
             AXIS6_TORQUE_RMS_VAL.AutoSize = true;
             AXIS6_TORQUE_RMS_VAL.BackColor = Color.White;
-            AXIS6_TORQUE_RMS_VAL.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            AXIS6_TORQUE_RMS_VAL.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             AXIS6_TORQUE_RMS_VAL.Location = new Point(906, 420);
             AXIS6_TORQUE_RMS_VAL.Name = "AXIS6_TORQUE_RMS_VAL";
             AXIS6_TORQUE_RMS_VAL.Size = new Size(22, 13);
@@ -826,7 +826,7 @@ namespace PlotCSVData {
             AXIS6_TORQUE_RMS_VAL.Text = "0.0";
             // ProgLin
             ProgLin.AutoSize = true;
-            ProgLin.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            ProgLin.Font = new Font("新細明體", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 136);
             ProgLin.Location = new Point(968, 311);
             ProgLin.Name = "ProgLin";
             ProgLin.Size = new Size(76, 17);
